@@ -63,5 +63,12 @@ namespace H2.Tests
 
             Assert.Equal(32, (int)new TagStructures.colo.colors().Name.Length);
         }
+
+        [Fact]
+        public void ShapeBlocksHaveOneSizeInBipedsAndCreatures()
+        {
+            Assert.Equal(new TagStructures.bipd.dead_sphere_shapes().unusedoffset90.Length, new TagStructures.crea.dead_sphere_shapes().unusedoffset90.Length);
+            Assert.Equal(new TagStructures.bipd.sphere_shapes().unusedoffset90.Length, new TagStructures.crea.sphere_shapes().unusedoffset90.Length);
+        }
     }
 }

@@ -1474,7 +1474,7 @@ namespace H2
                 public float Translation__k;
                 public H2.DataTypes.Enum Flags = new H2.DataTypes.Enum(new string[] {
             "unused" }, 2);
-                public byte[] unusedoffset90 = new byte[42];
+                public byte[] unusedoffset90 = new byte[38];
 
             }
             public class pill_shapes
@@ -1534,7 +1534,7 @@ namespace H2
                 public float Translation__k;
                 public H2.DataTypes.Enum Flags = new H2.DataTypes.Enum(new string[] {
             "unused" }, 2);
-                public byte[] unusedoffset90 = new byte[42];
+                public byte[] unusedoffset90 = new byte[38];
 
             }
 
