@@ -40,7 +40,7 @@ namespace H2.Tests
                         Assert.True(b.Size == 1 || b.Size == 2 || b.Size == 4, where);
                     }
                     else if (value is DataTypes.String s)
-                        Assert.True((int)s.Length == 32, where);
+                        Assert.True(s.Length == DataTypes.Length._32Byte, where);
                     else
                         continue;
                     typed++;
@@ -61,7 +61,7 @@ namespace H2.Tests
             Assert.Equal(1, flags.Size);
             Assert.Equal(new[] { "Align_To_Normal", "Only_On_Ground", "Upright" }, flags.Bits);
 
-            Assert.Equal(32, (int)new TagStructures.colo.colors().Name.Length);
+            Assert.Equal(DataTypes.Length._32Byte, new TagStructures.colo.colors().Name.Length);
         }
 
         [Fact]
